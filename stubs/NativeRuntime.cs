@@ -68,7 +68,7 @@ namespace Il2CppInterop.Runtime
             }
             catch (Exception e)
             {
-                exc = NativeRuntime.New(NativeRuntime.ExceptionClass, NativeRuntime.ExceptionClass.Size);
+                exc = il2cpp_object_new(NativeRuntime.ExceptionClass.Handle);
                 NativeRuntime.ExceptionClass.Field("_message").Store(exc, (void*)ManagedStringToIl2Cpp(e.Message));
                 return IntPtr.Zero;
             }
