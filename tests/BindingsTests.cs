@@ -41,12 +41,12 @@ public unsafe class BindingsTests
         RasterizationRangeValidator.ValidatedFromValue(ref from);
         Assert.Equal(0.25f, from);
 
-        float wrapped = 1.25f, end = 1f, closed = 1.5f, below = 0.3f;
-        RasterizationRangeValidator.ValidateToValue(ref wrapped, 0f, true);
-        RasterizationRangeValidator.ValidateToValue(ref end, 0f, true);
+        float open = 1.25f, end = 1f, closed = 1.5f, below = 0.3f;
+        RasterizationRangeValidator.ValidateToValue(ref open, 0f, true);
+        RasterizationRangeValidator.ValidateToValue(ref end, 0f, false);
         RasterizationRangeValidator.ValidateToValue(ref closed, 0f, false);
         RasterizationRangeValidator.ValidateToValue(ref below, 0.8f, true);
-        Assert.Equal(new[] { 0.25f, 1f, 1.5f, 0.8f }, new[] { wrapped, end, closed, below });
+        Assert.Equal(new[] { 1.25f, 1f, 0.5f, 0.8f }, new[] { open, end, closed, below });
     }
 
     [Fact]

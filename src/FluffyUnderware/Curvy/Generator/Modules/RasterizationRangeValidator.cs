@@ -13,7 +13,7 @@ namespace FluffyUnderware.Curvy.Generator.Modules
 
         public static void ValidateToValue(ref float to, float from, bool isPathOpen)
         {
-            if (isPathOpen)
+            if (!isPathOpen)
             {
                 to = DTMath.Repeat(to, 1f);
             }
