@@ -17,11 +17,10 @@ namespace FluffyUnderware.Curvy.Controllers
             {
                 // Field address is the object base plus the field offset. The base lookup throws
                 // if this wrapper has no native object.
-                IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(CurvyControllerEventArgs.NativeFieldInfoPtr_Controller));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                bool flag2 = intPtr2 == IntPtr.Zero;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CurvyControllerEventArgs.NativeFieldInfoPtr_Controller));
+                IntPtr controllerPointer = *(IntPtr*)fieldAddress;
                 CurvyController result;
-                if (flag2)
+                if (controllerPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -29,16 +28,16 @@ namespace FluffyUnderware.Curvy.Controllers
                 {
                     // Each read builds a new wrapper, so two reads are not reference-equal even
                     // for the same controller.
-                    result = new CurvyController(intPtr2);
+                    result = new CurvyController(controllerPointer);
                 }
                 return result;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier so the collector tracks the new
                 // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CurvyControllerEventArgs.NativeFieldInfoPtr_Controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(CurvyControllerEventArgs.NativeFieldInfoPtr_Controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -46,16 +45,16 @@ namespace FluffyUnderware.Curvy.Controllers
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 593061, XrefRangeEnd = 593068, MetadataInitTokenRva = 41789904L, MetadataInitFlagRva = 53620079L)]
         public unsafe CurvyControllerEventArgs(MonoBehaviour sender, CurvyController controller) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CurvyControllerEventArgs>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exception;
             // Argument order must be sender, then controller, to match the native constructor's
             // signature.
-            void** ptr = stackalloc void*[2];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
-            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(CurvyControllerEventArgs.NativeMethodInfoPtr__ctor_Public_Void_MonoBehaviour_CurvyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            void** arguments = stackalloc void*[2];
+            *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
+            arguments[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
+            IL2CPP.il2cpp_runtime_invoke(CurvyControllerEventArgs.NativeMethodInfoPtr__ctor_Public_Void_MonoBehaviour_CurvyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static CurvyControllerEventArgs()
