@@ -137,12 +137,12 @@ public sealed class __f__AnonymousType1<T0, T1, T2, T3, T4, T5> : Il2CppSystem.O
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The argument array holds one native pointer; a null value becomes a zero pointer instead
         // of throwing, so comparing with null reaches the native Equals.
-        IntPtr* intPtr = stackalloc[] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-        IntPtr ___retval = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType1<T0, T1, T2, T3, T4, T5>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception);
+        IntPtr* arguments = stackalloc[] { IL2CPP.Il2CppObjectBaseToPtr(value) };
+        IntPtr ___retval = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType1<T0, T1, T2, T3, T4, T5>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // The native bool result comes back boxed, so it must be unboxed before reading; reading
         // the pointer itself would give a wrong value.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(___retval);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(___retval);
     }
 
     [CallerCount(0)]
@@ -152,7 +152,7 @@ public sealed class __f__AnonymousType1<T0, T1, T2, T3, T4, T5> : Il2CppSystem.O
         IntPtr ___retval = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType1<T0, T1, T2, T3, T4, T5>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // Same boxed return path as Equals, here for a 32-bit int.
-        return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(___retval);
+        return *(int*)IL2CPP.il2cpp_object_unbox(___retval);
     }
 
     [CallerCount(0)]

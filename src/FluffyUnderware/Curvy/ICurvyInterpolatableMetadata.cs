@@ -30,7 +30,6 @@ namespace FluffyUnderware.Curvy
                 // because the interface method is abstract and has no body of its own.
                 IntPtr ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICurvyInterpolatableMetadata.NativeMethodInfoPtr_get_Value_Public_Abstract_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
-                IntPtr intPtr = ___retval;
                 Il2CppSystem.Object result;
                 // A zero return means the native value is null, so no wrapper is built around a
                 // null pointer.
@@ -42,7 +41,7 @@ namespace FluffyUnderware.Curvy
                 {
                     // The result is wrapped as a plain native object; callers must cast to a more
                     // specific wrapper themselves.
-                    result = new Il2CppSystem.Object(intPtr);
+                    result = new Il2CppSystem.Object(___retval);
                 }
 
                 return result;
