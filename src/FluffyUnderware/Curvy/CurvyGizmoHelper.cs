@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 namespace FluffyUnderware.Curvy
 {
@@ -32,18 +31,18 @@ namespace FluffyUnderware.Curvy
         /// <summary>
         /// Wraps an existing native object pointer. No native constructor runs here.
         /// </summary>
-        public CurvyGizmoHelper(global::System.IntPtr pointer) : base(pointer)
+        public CurvyGizmoHelper(IntPtr pointer) : base(pointer)
         {
         }
 
         /// <summary>
         /// There is no setter, so managed code can read this static but never write it.
         /// </summary>
-        public static unsafe global::UnityEngine.Matrix4x4 Matrix
+        public static unsafe Matrix4x4 Matrix
         {
             get
             {
-                global::UnityEngine.Matrix4x4 result;
+                Matrix4x4 result;
                 // Copies the whole struct out of native static storage into the local. Changing
                 // the returned matrix leaves the native value unchanged.
                 IL2CPP.il2cpp_field_static_get_value(CurvyGizmoHelper.NativeFieldInfoPtr_Matrix, (void*)(&result));

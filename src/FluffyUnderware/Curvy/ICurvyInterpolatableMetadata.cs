@@ -1,9 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 

@@ -1,6 +1,3 @@
-using System;
-using Object = UnityEngine.Object;
-
 namespace FluffyUnderware.Curvy.Generator
 {
     /// <summary>
